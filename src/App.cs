@@ -1,0 +1,6 @@
+namespace LanguageHelper
+{
+    public partial class App : System.Windows.Application
+    {
+    }
+}
