@@ -1,3 +1,6 @@
+using System.Collections;
+using System.Linq;
+using System.Resources;
 using Xunit;
 
 namespace LanguageHelper.Tests
@@ -9,8 +12,15 @@ namespace LanguageHelper.Tests
     public class MainWindowTests
     {
         [Fact]
-        public void EveryOfferedLanguageHasTheWordsMainWindowReads()
+        public void EveryOfferedLanguageHasTheWordsMainWindowReadsAndAPackedFlag()
         {
+            var assembly = typeof(Language).Assembly;
+            string[] packed;
+            using (var reader = new ResourceReader(assembly.GetManifestResourceStream("LanguageHelper.g.resources")))
+            {
+                packed = reader.Cast<DictionaryEntry>().Select(entry => (string)entry.Key).ToArray();
+            }
+
             // The codes that Window_Loaded offers, and the keys that SetupLanguage and OnClosing read.
             foreach (var code in "zh cs da de en es fr hr it nl pl pt fi sv sl".Split(' '))
             {
@@ -20,6 +30,7 @@ namespace LanguageHelper.Tests
                 {
                     Assert.True(words.ContainsKey(key), code + " lacks " + key);
                 }
+                Assert.Contains(language.Flag.ToLowerInvariant(), packed);
             }
         }
     }
