@@ -33,5 +33,12 @@ namespace LanguageHelper.Tests
                 Assert.Contains(language.Flag.ToLowerInvariant(), packed);
             }
         }
+
+        [Fact]
+        public void TheStandardEditionShowsTheServerLink()
+        {
+            // Built with -p:RalveTro=true, the assembly carries AssemblyRalveTro(true) and this fails.
+            Assert.False(AssemblyRalveTro.IsRalveTroSoftware());
+        }
     }
 }
