@@ -8,7 +8,7 @@ namespace LanguageHelper.Tests
 {
     /// <summary>
     /// Mono keeps HKLM in files under MONO_REGISTRY_PATH, read once per process, so it is set
-    /// before the first registry call and removed with the class.
+    /// before the first registry call and removed after each test.
     /// </summary>
     public class ComportUtilityTests : IDisposable
     {
