@@ -62,28 +62,26 @@ namespace LanguageHelper
         {
             try
             {
+                var lang = languagesComboBox.SelectedItem as Language;
+                string msiPath = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "Installers", type + ".msi");
+
+                Process installer;
+                // English runs the package as is. Other languages pass a transform named
+                // type-key, e.g. "client-de.mst".
+                if (lang.Key == "en")
                 {
-                    var lang = (languagesComboBox.SelectedItem as Language);
-                    string msiPath = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "Installers", type + ".msi");
-
-                    Process installer;
-                    // English runs the package as is. Other languages pass a transform named
-                    // type-key, e.g. "client-de.mst".
-                    if (lang.Key == "en")
-                    {
-                        installer = Process.Start(msiPath);
-                    }
-                    else
-                    {
-                        installer = Process.Start("msiexec", " /i \"" + msiPath + "\" TRANSFORMS=\"" + type + "-" + lang.Key + ".mst\"");
-                    }
-
-                    // The window is hidden while the installer runs, and WaitForExit blocks the UI
-                    // thread until it exits.
-                    this.Hide();
-                    this.ShowInTaskbar = false;
-                    installer.WaitForExit();
+                    installer = Process.Start(msiPath);
                 }
+                else
+                {
+                    installer = Process.Start("msiexec", " /i \"" + msiPath + "\" TRANSFORMS=\"" + type + "-" + lang.Key + ".mst\"");
+                }
+
+                // The window is hidden while the installer runs, and WaitForExit blocks the UI
+                // thread until it exits.
+                this.Hide();
+                this.ShowInTaskbar = false;
+                installer.WaitForExit();
             }
             catch (Exception ex)
             {
