@@ -4,7 +4,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using System.Linq;
-using LanguageHelper;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
