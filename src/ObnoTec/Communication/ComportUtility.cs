@@ -17,9 +17,9 @@ namespace ObnoTec.Communication
             {
                 // Picks the 64-bit view on 64-bit Windows so a 32-bit process still reads the
                 // native Uninstall key and not its WOW6432Node copy.
-                using (RegistryKey x64RegistryKey = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, Environment.Is64BitOperatingSystem ? RegistryView.Registry64 : RegistryView.Registry32))
+                using (RegistryKey localMachineKey = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, Environment.Is64BitOperatingSystem ? RegistryView.Registry64 : RegistryView.Registry32))
                 {
-                    using (RegistryKey uninstallRegistryKey = x64RegistryKey.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall"))
+                    using (RegistryKey uninstallRegistryKey = localMachineKey.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall"))
                     {
                         foreach (var subkeyName in uninstallRegistryKey.GetSubKeyNames())
                         {
@@ -65,12 +65,12 @@ namespace ObnoTec.Communication
             var x64 = "Silicon Laboratories CP210x VCP Drivers for Windows XP/2003 Server/Vista/7";
             // This uses the process's own registry view, unlike the search above. No catch here,
             // so exceptions reach the caller.
-            using (RegistryKey obnotecKey = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Silicon Laboratories, Inc."))
+            using (RegistryKey siliconLabsKey = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Silicon Laboratories, Inc."))
             {
-                if (obnotecKey != null)
+                if (siliconLabsKey != null)
                 {
                     // The second key name is tried only when the first is absent.
-                    using (RegistryKey driverKey = obnotecKey.OpenSubKey(x86) ?? obnotecKey.OpenSubKey(x64))
+                    using (RegistryKey driverKey = siliconLabsKey.OpenSubKey(x86) ?? siliconLabsKey.OpenSubKey(x64))
                     {
                         if (driverKey != null)
                         {
